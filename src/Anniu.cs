@@ -45,9 +45,11 @@ public class Anniu : MonoBehaviour
     }
     public void Click19()
     {
-        // Clears every PlayerPrefs key, including both high scores, but unlike Click7 it does not
-        // update the score labels, so they keep showing old values until reloaded.
+        // Clears every PlayerPrefs key, including both high scores, and shows both labels at 0 as
+        // Click7 does.
         PlayerPrefs.DeleteAll();
+        zbzgf.text = "珍宝模式最高分 : " + 0.ToString();
+        dszgf.text = "碰色模式最高分 : " + 0.ToString();
         ypbf.Play();
     }
     public void Click20()

@@ -223,6 +223,7 @@ public class Engin2 : MonoBehaviour {
         sliderG = PlayerPrefs.GetFloat("rgb_g");
         sliderB = PlayerPrefs.GetFloat("rgb_b");
         sliderDJ = PlayerPrefs.GetFloat("gjxz");
+        dj = sliderDJ;
 
         ship = ship1.gameObject.GetComponent<Animator>();
         dszt = dszt1.gameObject.GetComponent<Animator>();
@@ -472,8 +473,7 @@ public class Engin2 : MonoBehaviour {
         jphgdn = Sprite.Create((Texture2D) jphg2, gz2.sprite.textureRect, new Vector2(0.5f, 0.5f));
         mrtgdn = Sprite.Create((Texture2D) mrtg2, gz2.sprite.textureRect, new Vector2(0.5f, 0.5f));
 
-        // dj still holds its field default here because it is only assigned from sliderDJ in
-        // Update. The branch chosen in Start is therefore replaced on the first frame.
+        // dj was set from sliderDJ above, so the saved skin shows from the start.
         if (dj == 0) {
             gz.sprite = mrtg;
             gz1.sprite = mrtgup;

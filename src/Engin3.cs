@@ -395,6 +395,7 @@ public class Engin3 : MonoBehaviour {
 		sliderG = PlayerPrefs.GetFloat("rgb_g");
 		sliderB = PlayerPrefs.GetFloat("rgb_b");
 		sliderDJ = PlayerPrefs.GetFloat("gjxz");
+		dj = sliderDJ;
 		ship = ship1.gameObject.GetComponent<Animator>();
 		dszt = dszt1.gameObject.GetComponent<Animator>();
 		dlzt = dlzt1.gameObject.GetComponent<Animator>();

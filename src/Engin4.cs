@@ -388,6 +388,7 @@ public class Engin4 : MonoBehaviour
         sliderG = PlayerPrefs.GetFloat("rgb_g");
         sliderB = PlayerPrefs.GetFloat("rgb_b");
         sliderDJ = PlayerPrefs.GetFloat("gjxz");
+        dj = sliderDJ;
         ship = ship1.gameObject.GetComponent<Animator>();
         dszt = dszt1.gameObject.GetComponent<Animator>();
         dlzt = dlzt1.gameObject.GetComponent<Animator>();
@@ -622,8 +623,7 @@ public class Engin4 : MonoBehaviour
         jplgdn = Sprite.Create(jplg2, gz2.sprite.textureRect, new Vector2(0.5f, 0.5f));
         jphgdn = Sprite.Create(jphg2, gz2.sprite.textureRect, new Vector2(0.5f, 0.5f));
         mrtgdn = Sprite.Create(mrtg2, gz2.sprite.textureRect, new Vector2(0.5f, 0.5f));
-        // dj has not been read from sliderDJ yet at this point. Update reassigns the sprites from
-        // the saved index on the first frame.
+        // dj was set from sliderDJ at the top of Start, so the saved skin shows from the start.
         if (dj == 0)
         {
             gz.sprite = mrtg;
