@@ -162,7 +162,7 @@ public static class Player
     {
         Console.WriteLine("scene " + scene + ", window " + Screen.width + "x" + Screen.height);
         foreach (var o in Host.objects)
-            if (o.GetComponents<Text>().FirstOrDefault() is Text t) Console.WriteLine("  " + o.name + ": " + t.text);
+            if (o.activeInHierarchy && o.GetComponents<Text>().FirstOrDefault() is Text t && t.enabled) Console.WriteLine("  " + o.name + ": " + t.text);
         if (scene != "0")
             Console.WriteLine("  fab " + named["fab"].transform.eulerAngles.z.ToString("0.0", CultureInfo.InvariantCulture) + ", claw " + behaviours[0].transform.position);
         Console.WriteLine("  saved: " + string.Join(" ", PlayerPrefs.Lines()));
