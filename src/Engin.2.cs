@@ -19,6 +19,7 @@ public partial class Engin : MonoBehaviour {
 		sliderG = PlayerPrefs.GetFloat("rgb_g");
 		sliderB = PlayerPrefs.GetFloat("rgb_b");
 		sliderDJ = PlayerPrefs.GetFloat("gjxz");	
+		dj = sliderDJ;
 		jsxz = PlayerPrefs.GetFloat ("jsxz");
 		zgf = PlayerPrefs.GetInt ("zgf");
 		nd = PlayerPrefs.GetFloat("nd");
@@ -605,9 +606,8 @@ public partial class Engin : MonoBehaviour {
 			js1.sprite = p172;
 			d17.runtimeAnimatorController=k17;
 		}
-		// dj is not read from PlayerPrefs here (the saved hook choice goes to sliderDJ), so it
-		// must be set before Start runs. Values outside 0 to 23 match no branch and leave all
-		// three hook renderers on their scene sprites.
+		// dj was set from sliderDJ, the saved hook choice, at the top of Start. Values outside 0
+		// to 23 match no branch and leave all three hook renderers on their scene sprites.
 		if(dj==0){
 			gz.sprite = mrtg;	
 			gz1.sprite = mrtgup;

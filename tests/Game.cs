@@ -25,6 +25,20 @@ public abstract class Game : IDisposable
         foreach (var step in steps) Player.Run(step);
     }
 
+    protected static MonoBehaviour Engine => Player.behaviours[0];
+
+    /// <summary>Launches the claw, puts the item on its way, and runs frames until the claw is home again.</summary>
+    protected static void Catch(string item, float ahead = 0)
+    {
+        Play("click");
+        Assert.Equal(1, Field<int>(Engine, "go"));
+        var claw = Engine.transform.position;
+        Player.Named(item).transform.position = claw + (claw - Player.Named("fab").transform.position) * ahead;
+        for (int i = 0; i < 600 && (Field<int>(Engine, "go") != 0 || i == 0); i++) Play("1");
+        Assert.Equal(0, Field<int>(Engine, "go"));
+        Play("1");
+    }
+
     protected static string Label(string name) => Player.Named(name).GetComponent<Text>().text;
 
     protected static T Field<T>(object o, string name) =>

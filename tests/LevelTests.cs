@@ -4,19 +4,6 @@ using Xunit;
 
 public class LevelTests : Game
 {
-    static MonoBehaviour Engine => Player.behaviours[0];
-
-    /// <summary>Launches the claw, puts the item on its way, and runs frames until the claw is home again.</summary>
-    static void Catch(string item)
-    {
-        Play("click");
-        Assert.Equal(1, Field<int>(Engine, "go"));
-        Player.Named(item).transform.position = Engine.transform.position;
-        for (int i = 0; i < 600 && (Field<int>(Engine, "go") != 0 || i == 0); i++) Play("1");
-        Assert.Equal(0, Field<int>(Engine, "go"));
-        Play("1");
-    }
-
     [Theory]
     [InlineData("2")]
     [InlineData("3")]
@@ -103,5 +90,21 @@ public class LevelTests : Game
         Play("Engin2.laogui=3.6,0", "60");
         Assert.Equal(3.4f, Player.Named("laogui").transform.position.x, 2);
         Assert.True(Player.Named("laogui").GetComponent<SpriteRenderer>().flipX);
+    }
+
+    [Theory]
+    [InlineData("1")]
+    [InlineData("2")]
+    [InlineData("3")]
+    [InlineData("4")]
+    [InlineData("5")]
+    public void ASavedWorldHookShowsItsGlowBeforeTheFirstShot(string scene)
+    {
+        PlayerPrefs.SetFloat("gjxz", 22);
+        Player.Load(scene);
+        Play("1");
+        Assert.True(Player.Named("clip_bulex").activeSelf);
+        Assert.False(Player.Named("clip_zisex").activeSelf);
+        Assert.Equal("World/2/0", Engine.GetComponent<SpriteRenderer>().sprite.name);
     }
 }
