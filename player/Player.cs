@@ -134,6 +134,7 @@ public static class Player
             Input.held.Remove(KeyCode.S);
         }
         else if (step == "show") Show();
+        else if (step.StartsWith("seed=")) UnityEngine.Random.InitState(int.Parse(step.Substring(5)));
         else
         {
             var m = Regex.Match(step, @"^(\w+)\.(\w+)(?:=(.*))?$");
