@@ -44,11 +44,19 @@ public static class Player
         return o;
     }
 
+    /// <summary>On the menu, the level toggles are the map toggles and the reset buttons' labels are the best-score labels.</summary>
+    static readonly Dictionary<string, string> menu = new Dictionary<string, string>
+    {
+        ["UIanniu.s1"] = "t1", ["UIanniu.s2"] = "t2", ["UIanniu.s3"] = "t3", ["UIanniu.s4"] = "t4",
+        ["Anniu.zbzgf"] = "txt", ["Anniu.dszgf"] = "txt1",
+    };
+
     /// <summary>The object a field is wired to: items by the name OnTriggerEnter2D compares, the bomb's label as the count label.</summary>
-    static string ObjectName(string field)
+    static string ObjectName(MonoBehaviour b, string field)
     {
         var m = Regex.Match(field, "^(?:b([0-9]|1[0-7])|a(1[0-2][0-9]))$");
         if (m.Success) return m.Groups[1].Value + m.Groups[2].Value;
+        if (scene == "0" && menu.TryGetValue(b.GetType().Name + "." + field, out var name)) return name;
         return field == "zdtxt" ? "txtzd" : field;
     }
 
@@ -78,10 +86,10 @@ public static class Player
                 var ft = f.FieldType;
                 object value = null;
                 if (typeof(MonoBehaviour).IsAssignableFrom(ft)) value = behaviours.FirstOrDefault(ft.IsInstanceOfType);
-                else if (ft == typeof(GameObject)) value = Obj(ObjectName(f.Name));
+                else if (ft == typeof(GameObject)) value = Obj(ObjectName(b, f.Name));
                 else if (typeof(Component).IsAssignableFrom(ft))
                 {
-                    var o = Obj(ObjectName(f.Name));
+                    var o = Obj(ObjectName(b, f.Name));
                     value = o.GetComponents<Component>().FirstOrDefault(ft.IsInstanceOfType) ?? o.AddComponent(ft);
                 }
                 else if (typeof(UnityEngine.Object).IsAssignableFrom(ft)) value = Activator.CreateInstance(ft);
@@ -164,8 +172,12 @@ public static class Player
         Console.WriteLine("scene " + scene + ", window " + Screen.width + "x" + Screen.height);
         foreach (var o in Host.objects)
             if (o.activeInHierarchy && o.GetComponents<Text>().FirstOrDefault() is Text t && t.enabled) Console.WriteLine("  " + o.name + ": " + t.text);
-        if (scene != "0")
-            Console.WriteLine("  fab " + named["fab"].transform.eulerAngles.z.ToString("0.0", CultureInfo.InvariantCulture) + ", claw " + behaviours[0].transform.position);
+        var line = behaviours[0].GetComponent<LineRenderer>().material.GetColor("_EmissionColor");
+        Console.WriteLine("  fab " + named["fab"].transform.eulerAngles.z.ToString("0.0", CultureInfo.InvariantCulture)
+            + ", hook " + behaviours[0].GetComponent<SpriteRenderer>().sprite.name
+            + ", character " + named[scene == "0" ? "push" : "player1"].GetComponent<SpriteRenderer>().sprite.name
+            + ", line " + string.Join(", ", new[] { line.r, line.g, line.b }.Select(c => c.ToString("0.##", CultureInfo.InvariantCulture)))
+            + (scene != "0" ? ", claw " + behaviours[0].transform.position : ""));
         Console.WriteLine("  saved: " + string.Join(" ", PlayerPrefs.Lines()));
     }
 

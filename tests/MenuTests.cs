@@ -1,5 +1,4 @@
 using UnityEngine;
-using UnityEngine.UI;
 using Xunit;
 
 public class MenuTests : Game
@@ -20,16 +19,20 @@ public class MenuTests : Game
         Play("Anniu.Click7");
         Assert.Equal(0, PlayerPrefs.GetInt("zgf"));
         Assert.Equal(0, PlayerPrefs.GetInt("dszgf"));
-        Assert.Equal("珍宝模式最高分 : 0", Label("zbzgf"));
-        Assert.Equal("碰色模式最高分 : 0", Label("dszgf"));
+        Assert.Equal("珍宝模式最高分 : 0", Label("txt"));
+        Assert.Equal("碰色模式最高分 : 0", Label("txt1"));
 
         PlayerPrefs.SetInt("zgf", 900);
+        PlayerPrefs.SetInt("dszgf", 700);
         PlayerPrefs.SetFloat("nd", 2);
-        Player.Named("zbzgf").GetComponent<Text>().text = "珍宝模式最高分 : 900";
+        Player.Load("0");
+        Play("1");
+        Assert.Equal("珍宝模式最高分 : 900", Label("txt"));
         Play("Anniu.Click19");
         Assert.Equal(0, PlayerPrefs.GetInt("zgf"));
         Assert.Equal(0, PlayerPrefs.GetFloat("nd"));
-        Assert.Equal("珍宝模式最高分 : 0", Label("zbzgf"));
+        Assert.Equal("珍宝模式最高分 : 0", Label("txt"));
+        Assert.Equal("碰色模式最高分 : 0", Label("txt1"));
 
         Play("Anniu.Click20");
         Assert.Equal((780, 700, false), (Screen.width, Screen.height, Screen.fullScreen));
@@ -94,7 +97,12 @@ public class MenuTests : Game
     [Fact]
     public void SaveAndStartLoadsTheLevelOrTheModeScene()
     {
-        Play("1", "uiengin.sliderR=0.5", "uiengin.sliderDJ=4", "uiengin.slidernd=2", "UIanniu.s2=true", "1", "UIanniu.Click5");
+        Play("1", "uiengin.sliderplayer=3", "1", "UIanniu.Click5", "1");
+        Assert.Equal("1", Player.scene);
+        Assert.Equal("3/Push", Player.Named("player1").GetComponent<SpriteRenderer>().sprite.name);
+
+        Player.Load("0");
+        Play("1", "uiengin.sliderR=0.5", "uiengin.sliderDJ=4", "uiengin.slidernd=2", "uiengin.t2=true", "uiengin.t1=false", "1", "UIanniu.Click5");
         Assert.Equal("2", Player.scene);
         Assert.Equal((0.5f, 4f, 2f, 2), (PlayerPrefs.GetFloat("rgb_r"), PlayerPrefs.GetFloat("gjxz"), PlayerPrefs.GetFloat("nd"), PlayerPrefs.GetInt("tg")));
 

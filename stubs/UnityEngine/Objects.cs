@@ -121,7 +121,7 @@ namespace UnityEngine
 
     public class SpriteRenderer : Renderer
     {
-        public Sprite sprite = Sprite.Create(new Texture2D(), new Rect(0, 0, 64, 64), new Vector2(0.5f, 0.5f));
+        public Sprite sprite = Sprite.Create(new Texture2D { name = "blank" }, new Rect(0, 0, 64, 64), new Vector2(0.5f, 0.5f));
         public Color color = Color.white;
         public bool flipX;
     }
