@@ -2098,6 +2098,7 @@ public partial class DSEngin : MonoBehaviour
                     jhdszt = 0;
                     dlztjs = 0;
                     dsztjs = 0;
+                    bwztjs = 0;
                 } else if (pd == 14) {
                     b13.gameObject.SetActive(false);
                     b13.transform.rotation = Quaternion.AngleAxis(0, new Vector3(0, 0, 0));
@@ -2109,6 +2110,7 @@ public partial class DSEngin : MonoBehaviour
                     jhbwzt = 0;
                     dsztjs = 0;
                     bwztjs = 0;
+                    dlztjs = 0;
                 } else if (pd == 15) {
                     b14.gameObject.SetActive(false);
                     b14.transform.rotation = Quaternion.AngleAxis(0, new Vector3(0, 0, 0));
@@ -2120,6 +2122,7 @@ public partial class DSEngin : MonoBehaviour
                     jhbwzt = 0;
                     dlztjs = 0;
                     bwztjs = 0;
+                    dsztjs = 0;
                 } else if (pd == 16) {
                     b15.gameObject.SetActive(false);
                     b15.transform.rotation = Quaternion.AngleAxis(0, new Vector3(0, 0, 0));

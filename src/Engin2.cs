@@ -1984,13 +1984,14 @@ public class Engin2 : MonoBehaviour {
                     b12xspd = 1;
                     xsjs += 1;
                     b12yssx = 1;
-                    // b12 grants the bwzt power-up and resets the other two together with their
-                    // counters. b13 and b14 do the same for dlzt and dszt below.
+                    // b12 grants the bwzt power-up afresh and resets the other two; all three
+                    // counters restart. b13 and b14 do the same for dlzt and dszt below.
                     jhbwzt = 1;
                     jhdlzt = 0;
                     jhdszt = 0;
                     dlztjs = 0;
                     dsztjs = 0;
+                    bwztjs = 0;
                 } else if (pd == 14) {
                     b13.gameObject.SetActive(false);
                     b13.transform.rotation = Quaternion.AngleAxis(0, new Vector3(0, 0, 0));
@@ -2002,6 +2003,7 @@ public class Engin2 : MonoBehaviour {
                     jhbwzt = 0;
                     dsztjs = 0;
                     bwztjs = 0;
+                    dlztjs = 0;
                 } else if (pd == 15) {
                     b14.gameObject.SetActive(false);
                     b14.transform.rotation = Quaternion.AngleAxis(0, new Vector3(0, 0, 0));
@@ -2013,6 +2015,7 @@ public class Engin2 : MonoBehaviour {
                     jhbwzt = 0;
                     dlztjs = 0;
                     bwztjs = 0;
+                    dsztjs = 0;
                 } else if (pd == 16) {
                     b15.gameObject.SetActive(false);
                     b15.transform.rotation = Quaternion.AngleAxis(0, new Vector3(0, 0, 0));

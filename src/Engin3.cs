@@ -2074,13 +2074,14 @@ public class Engin3 : MonoBehaviour {
 				b12xspd = 1;
 				xsjs += 1;
 				b12yssx = 1;
-				// b12, b13 and b14 each switch on one power-up and clear the others, together with
-				// their shot counters. This keeps at most one power-up active at a time.
+				// b12, b13 and b14 each switch on one power-up and clear the others, and every shot
+				// counter restarts. This keeps at most one power-up active at a time.
 				jhbwzt = 1;
 				jhdlzt = 0;
 				jhdszt = 0;
 				dlztjs = 0;
 				dsztjs = 0;
+				bwztjs = 0;
 			} else if (pd == 14) {
 				b13.gameObject.SetActive(false);
 				b13.transform.rotation = Quaternion.AngleAxis(0, new Vector3(0, 0, 0));
@@ -2092,6 +2093,7 @@ public class Engin3 : MonoBehaviour {
 				jhbwzt = 0;
 				dsztjs = 0;
 				bwztjs = 0;
+				dlztjs = 0;
 			} else if (pd == 15) {
 				b14.gameObject.SetActive(false);
 				b14.transform.rotation = Quaternion.AngleAxis(0, new Vector3(0, 0, 0));
@@ -2103,6 +2105,7 @@ public class Engin3 : MonoBehaviour {
 				jhbwzt = 0;
 				dlztjs = 0;
 				bwztjs = 0;
+				dsztjs = 0;
 			} else if (pd == 16) {
 				b15.gameObject.SetActive(false);
 				b15.transform.rotation = Quaternion.AngleAxis(0, new Vector3(0, 0, 0));

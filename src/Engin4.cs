@@ -2464,13 +2464,13 @@ public class Engin4 : MonoBehaviour
                 b12yssx = 1;
                 // Grabbing item "12" activates the jhbwzt power-up. It clears the other two
                 // power-ups and their counters, so only one can be active at a time. Its own
-                // counter is not reset here, so a re-grab while active keeps the count already
-                // used.
+                // counter restarts too, so a re-grab while active gives three shots again.
                 jhbwzt = 1;
                 jhdlzt = 0;
                 jhdszt = 0;
                 dlztjs = 0;
                 dsztjs = 0;
+                bwztjs = 0;
             }
             else if (pd == 14)
             {
@@ -2486,6 +2486,7 @@ public class Engin4 : MonoBehaviour
                 jhbwzt = 0;
                 dsztjs = 0;
                 bwztjs = 0;
+                dlztjs = 0;
             }
             else if (pd == 15)
             {
@@ -2501,6 +2502,7 @@ public class Engin4 : MonoBehaviour
                 jhbwzt = 0;
                 dlztjs = 0;
                 bwztjs = 0;
+                dsztjs = 0;
             }
             else if (pd == 16)
             {
