@@ -1904,8 +1904,7 @@ public partial class DSEngin : MonoBehaviour
                 if (pd == 1) {
                     b0.gameObject.SetActive(false);
                     b0.transform.rotation = Quaternion.AngleAxis(0, new Vector3(0, 0, 0));
-                    var t = txt.gameObject.GetComponent<Text>();
-                    t.text = ((jishu) + (800)).ToString();
+                    txt.gameObject.GetComponent<Text>().text = (jishu + 800).ToString();
                     jishu += 800;
                     txtjs.text = "+" + 800.ToString();
                     txtjs.enabled = true;
@@ -1916,8 +1915,7 @@ public partial class DSEngin : MonoBehaviour
                 } else if (pd == 2) {
                     b1.gameObject.SetActive(false);
                     b1.transform.rotation = Quaternion.AngleAxis(0, new Vector3(0, 0, 0));
-                    var t = txt.gameObject.GetComponent<Text>();
-                    t.text = ((jishu) + (280)).ToString();
+                    txt.gameObject.GetComponent<Text>().text = (jishu + 280).ToString();
                     jishu += 280;
                     txtjs.text = "+" + 280.ToString();
                     txtjs.enabled = true;
@@ -1940,8 +1938,7 @@ public partial class DSEngin : MonoBehaviour
                 } else if (pd == 3) {
                     b2.gameObject.SetActive(false);
                     b2.transform.rotation = Quaternion.AngleAxis(0, new Vector3(0, 0, 0));
-                    var t = txt.gameObject.GetComponent<Text>();
-                    t.text = ((jishu) + (260)).ToString();
+                    txt.gameObject.GetComponent<Text>().text = (jishu + 260).ToString();
                     jishu += 260;
                     txtjs.text = "+" + 260.ToString();
                     txtjs.enabled = true;
@@ -1964,8 +1961,7 @@ public partial class DSEngin : MonoBehaviour
                 } else if (pd == 4) {
                     b3.gameObject.SetActive(false);
                     b3.transform.rotation = Quaternion.AngleAxis(0, new Vector3(0, 0, 0));
-                    var t = txt.gameObject.GetComponent<Text>();
-                    t.text = ((jishu) + (240)).ToString();
+                    txt.gameObject.GetComponent<Text>().text = (jishu + 240).ToString();
                     jishu += 240;
                     txtjs.text = "+" + 240.ToString();
                     txtjs.enabled = true;
@@ -1988,8 +1984,7 @@ public partial class DSEngin : MonoBehaviour
                 } else if (pd == 5) {
                     b4.gameObject.SetActive(false);
                     b4.transform.rotation = Quaternion.AngleAxis(0, new Vector3(0, 0, 0));
-                    var t = txt.gameObject.GetComponent<Text>();
-                    t.text = ((jishu) + (220)).ToString();
+                    txt.gameObject.GetComponent<Text>().text = (jishu + 220).ToString();
                     jishu += 220;
                     txtjs.text = "+" + 220.ToString();
                     txtjs.enabled = true;
@@ -2012,8 +2007,7 @@ public partial class DSEngin : MonoBehaviour
                 } else if (pd == 6) {
                     b5.gameObject.SetActive(false);
                     b5.transform.rotation = Quaternion.AngleAxis(0, new Vector3(0, 0, 0));
-                    var t = txt.gameObject.GetComponent<Text>();
-                    t.text = ((jishu) + (150)).ToString();
+                    txt.gameObject.GetComponent<Text>().text = (jishu + 150).ToString();
                     jishu += 150;
                     txtjs.text = "+" + 150.ToString();
                     txtjs.enabled = true;
@@ -2024,8 +2018,7 @@ public partial class DSEngin : MonoBehaviour
                 } else if (pd == 7) {
                     b6.gameObject.SetActive(false);
                     b6.transform.rotation = Quaternion.AngleAxis(0, new Vector3(0, 0, 0));
-                    var t = txt.gameObject.GetComponent<Text>();
-                    t.text = ((jishu) + (600)).ToString();
+                    txt.gameObject.GetComponent<Text>().text = (jishu + 600).ToString();
                     jishu += 600;
                     txtjs.text = "+" + 600.ToString();
                     txtjs.enabled = true;
@@ -2036,8 +2029,7 @@ public partial class DSEngin : MonoBehaviour
                 } else if (pd == 8) {
                     b7.gameObject.SetActive(false);
                     b7.transform.rotation = Quaternion.AngleAxis(0, new Vector3(0, 0, 0));
-                    var t = txt.gameObject.GetComponent<Text>();
-                    t.text = ((jishu) + (1000)).ToString();
+                    txt.gameObject.GetComponent<Text>().text = (jishu + 1000).ToString();
                     jishu += 1000;
                     txtjs.text = "+" + 1000.ToString();
                     txtjs.enabled = true;
@@ -2048,8 +2040,7 @@ public partial class DSEngin : MonoBehaviour
                 } else if (pd == 9) {
                     b8.gameObject.SetActive(false);
                     b8.transform.rotation = Quaternion.AngleAxis(0, new Vector3(0, 0, 0));
-                    var t = txt.gameObject.GetComponent<Text>();
-                    t.text = ((jishu) + (100)).ToString();
+                    txt.gameObject.GetComponent<Text>().text = (jishu + 100).ToString();
                     jishu += 100;
                     txtjs.text = "+" + 100.ToString();
                     txtjs.enabled = true;
@@ -2060,8 +2051,7 @@ public partial class DSEngin : MonoBehaviour
                 } else if (pd == 10) {
                     b9.gameObject.SetActive(false);
                     b9.transform.rotation = Quaternion.AngleAxis(0, new Vector3(0, 0, 0));
-                    var t = txt.gameObject.GetComponent<Text>();
-                    t.text = ((jishu) + (200)).ToString();
+                    txt.gameObject.GetComponent<Text>().text = (jishu + 200).ToString();
                     jishu += 200;
                     txtjs.text = "+" + 200.ToString();
                     txtjs.enabled = true;
@@ -2072,8 +2062,7 @@ public partial class DSEngin : MonoBehaviour
                 } else if (pd == 11) {
                     b10.gameObject.SetActive(false);
                     b10.transform.rotation = Quaternion.AngleAxis(0, new Vector3(0, 0, 0));
-                    var t = txt.gameObject.GetComponent<Text>();
-                    t.text = ((jishu) + (400)).ToString();
+                    txt.gameObject.GetComponent<Text>().text = (jishu + 400).ToString();
                     jishu += 400;
                     txtjs.text = "+" + 400.ToString();
                     txtjs.enabled = true;
@@ -2168,8 +2157,7 @@ public partial class DSEngin : MonoBehaviour
                 } else if (pd == 100) {
                     a100.gameObject.SetActive(false);
                     a100.transform.rotation = Quaternion.AngleAxis(0, new Vector3(0, 0, 0));
-                    var t = txt.gameObject.GetComponent<Text>();
-                    t.text = ((jishu) + (500)).ToString();
+                    txt.gameObject.GetComponent<Text>().text = (jishu + 500).ToString();
                     jishu += 500;
                     txtjs.text = "+" + 500.ToString();
                     txtjs.enabled = true;
@@ -2180,8 +2168,7 @@ public partial class DSEngin : MonoBehaviour
                 } else if (pd == 101) {
                     a101.gameObject.SetActive(false);
                     a101.transform.rotation = Quaternion.AngleAxis(0, new Vector3(0, 0, 0));
-                    var t = txt.gameObject.GetComponent<Text>();
-                    t.text = ((jishu) + (500)).ToString();
+                    txt.gameObject.GetComponent<Text>().text = (jishu + 500).ToString();
                     jishu += 500;
                     txtjs.text = "+" + 500.ToString();
                     txtjs.enabled = true;
@@ -2192,8 +2179,7 @@ public partial class DSEngin : MonoBehaviour
                 } else if (pd == 102) {
                     a102.gameObject.SetActive(false);
                     a102.transform.rotation = Quaternion.AngleAxis(0, new Vector3(0, 0, 0));
-                    var t = txt.gameObject.GetComponent<Text>();
-                    t.text = ((jishu) + (500)).ToString();
+                    txt.gameObject.GetComponent<Text>().text = (jishu + 500).ToString();
                     jishu += 500;
                     txtjs.text = "+" + 500.ToString();
                     txtjs.enabled = true;
@@ -2204,8 +2190,7 @@ public partial class DSEngin : MonoBehaviour
                 } else if (pd == 103) {
                     a103.gameObject.SetActive(false);
                     a103.transform.rotation = Quaternion.AngleAxis(0, new Vector3(0, 0, 0));
-                    var t = txt.gameObject.GetComponent<Text>();
-                    t.text = ((jishu) + (500)).ToString();
+                    txt.gameObject.GetComponent<Text>().text = (jishu + 500).ToString();
                     jishu += 500;
                     txtjs.text = "+" + 500.ToString();
                     txtjs.enabled = true;
@@ -2216,8 +2201,7 @@ public partial class DSEngin : MonoBehaviour
                 } else if (pd == 104) {
                     a104.gameObject.SetActive(false);
                     a104.transform.rotation = Quaternion.AngleAxis(0, new Vector3(0, 0, 0));
-                    var t = txt.gameObject.GetComponent<Text>();
-                    t.text = ((jishu) + (500)).ToString();
+                    txt.gameObject.GetComponent<Text>().text = (jishu + 500).ToString();
                     jishu += 500;
                     txtjs.text = "+" + 500.ToString();
                     txtjs.enabled = true;
@@ -2228,8 +2212,7 @@ public partial class DSEngin : MonoBehaviour
                 } else if (pd == 105) {
                     a105.gameObject.SetActive(false);
                     a105.transform.rotation = Quaternion.AngleAxis(0, new Vector3(0, 0, 0));
-                    var t = txt.gameObject.GetComponent<Text>();
-                    t.text = ((jishu) + (500)).ToString();
+                    txt.gameObject.GetComponent<Text>().text = (jishu + 500).ToString();
                     jishu += 500;
                     txtjs.text = "+" + 500.ToString();
                     txtjs.enabled = true;
@@ -2240,8 +2223,7 @@ public partial class DSEngin : MonoBehaviour
                 } else if (pd == 106) {
                     a106.gameObject.SetActive(false);
                     a106.transform.rotation = Quaternion.AngleAxis(0, new Vector3(0, 0, 0));
-                    var t = txt.gameObject.GetComponent<Text>();
-                    t.text = ((jishu) + (500)).ToString();
+                    txt.gameObject.GetComponent<Text>().text = (jishu + 500).ToString();
                     jishu += 500;
                     txtjs.text = "+" + 500.ToString();
                     txtjs.enabled = true;
@@ -2252,8 +2234,7 @@ public partial class DSEngin : MonoBehaviour
                 } else if (pd == 107) {
                     a107.gameObject.SetActive(false);
                     a107.transform.rotation = Quaternion.AngleAxis(0, new Vector3(0, 0, 0));
-                    var t = txt.gameObject.GetComponent<Text>();
-                    t.text = ((jishu) + (500)).ToString();
+                    txt.gameObject.GetComponent<Text>().text = (jishu + 500).ToString();
                     jishu += 500;
                     txtjs.text = "+" + 500.ToString();
                     txtjs.enabled = true;
@@ -2264,8 +2245,7 @@ public partial class DSEngin : MonoBehaviour
                 } else if (pd == 108) {
                     a108.gameObject.SetActive(false);
                     a108.transform.rotation = Quaternion.AngleAxis(0, new Vector3(0, 0, 0));
-                    var t = txt.gameObject.GetComponent<Text>();
-                    t.text = ((jishu) + (500)).ToString();
+                    txt.gameObject.GetComponent<Text>().text = (jishu + 500).ToString();
                     jishu += 500;
                     txtjs.text = "+" + 500.ToString();
                     txtjs.enabled = true;
@@ -2276,8 +2256,7 @@ public partial class DSEngin : MonoBehaviour
                 } else if (pd == 109) {
                     a109.gameObject.SetActive(false);
                     a109.transform.rotation = Quaternion.AngleAxis(0, new Vector3(0, 0, 0));
-                    var t = txt.gameObject.GetComponent<Text>();
-                    t.text = ((jishu) + (500)).ToString();
+                    txt.gameObject.GetComponent<Text>().text = (jishu + 500).ToString();
                     jishu += 500;
                     txtjs.text = "+" + 500.ToString();
                     txtjs.enabled = true;
@@ -2288,8 +2267,7 @@ public partial class DSEngin : MonoBehaviour
                 } else if (pd == 110) {
                     a110.gameObject.SetActive(false);
                     a110.transform.rotation = Quaternion.AngleAxis(0, new Vector3(0, 0, 0));
-                    var t = txt.gameObject.GetComponent<Text>();
-                    t.text = ((jishu) + (500)).ToString();
+                    txt.gameObject.GetComponent<Text>().text = (jishu + 500).ToString();
                     jishu += 500;
                     txtjs.text = "+" + 500.ToString();
                     txtjs.enabled = true;
@@ -2300,8 +2278,7 @@ public partial class DSEngin : MonoBehaviour
                 } else if (pd == 111) {
                     a111.gameObject.SetActive(false);
                     a111.transform.rotation = Quaternion.AngleAxis(0, new Vector3(0, 0, 0));
-                    var t = txt.gameObject.GetComponent<Text>();
-                    t.text = ((jishu) + (500)).ToString();
+                    txt.gameObject.GetComponent<Text>().text = (jishu + 500).ToString();
                     jishu += 500;
                     txtjs.text = "+" + 500.ToString();
                     txtjs.enabled = true;
@@ -2312,8 +2289,7 @@ public partial class DSEngin : MonoBehaviour
                 } else if (pd == 112) {
                     a112.gameObject.SetActive(false);
                     a112.transform.rotation = Quaternion.AngleAxis(0, new Vector3(0, 0, 0));
-                    var t = txt.gameObject.GetComponent<Text>();
-                    t.text = ((jishu) + (500)).ToString();
+                    txt.gameObject.GetComponent<Text>().text = (jishu + 500).ToString();
                     jishu += 500;
                     txtjs.text = "+" + 500.ToString();
                     txtjs.enabled = true;
@@ -2324,8 +2300,7 @@ public partial class DSEngin : MonoBehaviour
                 } else if (pd == 113) {
                     a113.gameObject.SetActive(false);
                     a113.transform.rotation = Quaternion.AngleAxis(0, new Vector3(0, 0, 0));
-                    var t = txt.gameObject.GetComponent<Text>();
-                    t.text = ((jishu) + (500)).ToString();
+                    txt.gameObject.GetComponent<Text>().text = (jishu + 500).ToString();
                     jishu += 500;
                     txtjs.text = "+" + 500.ToString();
                     txtjs.enabled = true;
@@ -2336,8 +2311,7 @@ public partial class DSEngin : MonoBehaviour
                 } else if (pd == 114) {
                     a114.gameObject.SetActive(false);
                     a114.transform.rotation = Quaternion.AngleAxis(0, new Vector3(0, 0, 0));
-                    var t = txt.gameObject.GetComponent<Text>();
-                    t.text = ((jishu) + (500)).ToString();
+                    txt.gameObject.GetComponent<Text>().text = (jishu + 500).ToString();
                     jishu += 500;
                     txtjs.text = "+" + 500.ToString();
                     txtjs.enabled = true;
@@ -2348,8 +2322,7 @@ public partial class DSEngin : MonoBehaviour
                 } else if (pd == 115) {
                     a115.gameObject.SetActive(false);
                     a115.transform.rotation = Quaternion.AngleAxis(0, new Vector3(0, 0, 0));
-                    var t = txt.gameObject.GetComponent<Text>();
-                    t.text = ((jishu) + (500)).ToString();
+                    txt.gameObject.GetComponent<Text>().text = (jishu + 500).ToString();
                     jishu += 500;
                     txtjs.text = "+" + 500.ToString();
                     txtjs.enabled = true;
@@ -2360,8 +2333,7 @@ public partial class DSEngin : MonoBehaviour
                 } else if (pd == 116) {
                     a116.gameObject.SetActive(false);
                     a116.transform.rotation = Quaternion.AngleAxis(0, new Vector3(0, 0, 0));
-                    var t = txt.gameObject.GetComponent<Text>();
-                    t.text = ((jishu) + (500)).ToString();
+                    txt.gameObject.GetComponent<Text>().text = (jishu + 500).ToString();
                     jishu += 500;
                     txtjs.text = "+" + 500.ToString();
                     txtjs.enabled = true;
@@ -2372,8 +2344,7 @@ public partial class DSEngin : MonoBehaviour
                 } else if (pd == 117) {
                     a117.gameObject.SetActive(false);
                     a117.transform.rotation = Quaternion.AngleAxis(0, new Vector3(0, 0, 0));
-                    var t = txt.gameObject.GetComponent<Text>();
-                    t.text = ((jishu) + (500)).ToString();
+                    txt.gameObject.GetComponent<Text>().text = (jishu + 500).ToString();
                     jishu += 500;
                     txtjs.text = "+" + 500.ToString();
                     txtjs.enabled = true;
@@ -2384,8 +2355,7 @@ public partial class DSEngin : MonoBehaviour
                 } else if (pd == 118) {
                     a118.gameObject.SetActive(false);
                     a118.transform.rotation = Quaternion.AngleAxis(0, new Vector3(0, 0, 0));
-                    var t = txt.gameObject.GetComponent<Text>();
-                    t.text = ((jishu) + (500)).ToString();
+                    txt.gameObject.GetComponent<Text>().text = (jishu + 500).ToString();
                     jishu += 500;
                     txtjs.text = "+" + 500.ToString();
                     txtjs.enabled = true;
@@ -2396,8 +2366,7 @@ public partial class DSEngin : MonoBehaviour
                 } else if (pd == 119) {
                     a119.gameObject.SetActive(false);
                     a119.transform.rotation = Quaternion.AngleAxis(0, new Vector3(0, 0, 0));
-                    var t = txt.gameObject.GetComponent<Text>();
-                    t.text = ((jishu) + (500)).ToString();
+                    txt.gameObject.GetComponent<Text>().text = (jishu + 500).ToString();
                     jishu += 500;
                     txtjs.text = "+" + 500.ToString();
                     txtjs.enabled = true;
@@ -2408,8 +2377,7 @@ public partial class DSEngin : MonoBehaviour
                 } else if (pd == 120) {
                     a120.gameObject.SetActive(false);
                     a120.transform.rotation = Quaternion.AngleAxis(0, new Vector3(0, 0, 0));
-                    var t = txt.gameObject.GetComponent<Text>();
-                    t.text = ((jishu) + (500)).ToString();
+                    txt.gameObject.GetComponent<Text>().text = (jishu + 500).ToString();
                     jishu += 500;
                     txtjs.text = "+" + 500.ToString();
                     txtjs.enabled = true;

@@ -1266,8 +1266,7 @@ public partial class Engin : MonoBehaviour {
 				if (pd == 1) {
 					b0.gameObject.SetActive(false);
 					b0.transform.rotation = Quaternion.AngleAxis(0, new Vector3(0, 0, 0));
-					var t = txt.gameObject.GetComponent<Text>();
-					t.text = ((jishu) + (800)).ToString();
+					txt.gameObject.GetComponent<Text>().text = (jishu + 800).ToString();
 					jishu += 800;
 					txtjs.text = "+" + 800.ToString();
 					txtjs.enabled = true;
@@ -1278,8 +1277,7 @@ public partial class Engin : MonoBehaviour {
 				} else if (pd == 2) {
 					b1.gameObject.SetActive(false);
 					b1.transform.rotation = Quaternion.AngleAxis(0, new Vector3(0, 0, 0));
-					var t = txt.gameObject.GetComponent<Text>();
-					t.text = ((jishu) + (280)).ToString();
+					txt.gameObject.GetComponent<Text>().text = (jishu + 280).ToString();
 					jishu += 280;
 					txtjs.text = "+" + 280.ToString();
 					txtjs.enabled = true;
@@ -1302,8 +1300,7 @@ public partial class Engin : MonoBehaviour {
 				} else if (pd == 3) {
 					b2.gameObject.SetActive(false);
 					b2.transform.rotation = Quaternion.AngleAxis(0, new Vector3(0, 0, 0));
-					var t = txt.gameObject.GetComponent<Text>();
-					t.text = ((jishu) + (260)).ToString();
+					txt.gameObject.GetComponent<Text>().text = (jishu + 260).ToString();
 					jishu += 260;
 					txtjs.text = "+" + 260.ToString();
 					txtjs.enabled = true;
@@ -1326,8 +1323,7 @@ public partial class Engin : MonoBehaviour {
 				} else if (pd == 4) {
 					b3.gameObject.SetActive(false);
 					b3.transform.rotation = Quaternion.AngleAxis(0, new Vector3(0, 0, 0));
-					var t = txt.gameObject.GetComponent<Text>();
-					t.text = ((jishu) + (240)).ToString();
+					txt.gameObject.GetComponent<Text>().text = (jishu + 240).ToString();
 					jishu += 240;
 					txtjs.text = "+" + 240.ToString();
 					txtjs.enabled = true;
@@ -1350,8 +1346,7 @@ public partial class Engin : MonoBehaviour {
 				} else if (pd == 5) {
 					b4.gameObject.SetActive(false);
 					b4.transform.rotation = Quaternion.AngleAxis(0, new Vector3(0, 0, 0));
-					var t = txt.gameObject.GetComponent<Text>();
-					t.text = ((jishu) + (220)).ToString();
+					txt.gameObject.GetComponent<Text>().text = (jishu + 220).ToString();
 					jishu += 220;
 					txtjs.text = "+" + 220.ToString();
 					txtjs.enabled = true;
@@ -1374,8 +1369,7 @@ public partial class Engin : MonoBehaviour {
 				} else if (pd == 6) {
 					b5.gameObject.SetActive(false);
 					b5.transform.rotation = Quaternion.AngleAxis(0, new Vector3(0, 0, 0));
-					var t = txt.gameObject.GetComponent<Text>();
-					t.text = ((jishu) + (150)).ToString();
+					txt.gameObject.GetComponent<Text>().text = (jishu + 150).ToString();
 					jishu += 150;
 					txtjs.text = "+" + 150.ToString();
 					txtjs.enabled = true;
@@ -1386,8 +1380,7 @@ public partial class Engin : MonoBehaviour {
 				} else if (pd == 7) {
 					b6.gameObject.SetActive(false);
 					b6.transform.rotation = Quaternion.AngleAxis(0, new Vector3(0, 0, 0));
-					var t = txt.gameObject.GetComponent<Text>();
-					t.text = ((jishu) + (600)).ToString();
+					txt.gameObject.GetComponent<Text>().text = (jishu + 600).ToString();
 					jishu += 600;
 					txtjs.text = "+" + 600.ToString();
 					txtjs.enabled = true;
@@ -1398,8 +1391,7 @@ public partial class Engin : MonoBehaviour {
 				} else if (pd == 8) {
 					b7.gameObject.SetActive(false);
 					b7.transform.rotation = Quaternion.AngleAxis(0, new Vector3(0, 0, 0));
-					var t = txt.gameObject.GetComponent<Text>();
-					t.text = ((jishu) + (1000)).ToString();
+					txt.gameObject.GetComponent<Text>().text = (jishu + 1000).ToString();
 					jishu += 1000;
 					txtjs.text = "+" + 1000.ToString();
 					txtjs.enabled = true;
@@ -1410,8 +1402,7 @@ public partial class Engin : MonoBehaviour {
 				} else if (pd == 9) {
 					b8.gameObject.SetActive(false);
 					b8.transform.rotation = Quaternion.AngleAxis(0, new Vector3(0, 0, 0));
-					var t = txt.gameObject.GetComponent<Text>();
-					t.text = ((jishu) + (100)).ToString();
+					txt.gameObject.GetComponent<Text>().text = (jishu + 100).ToString();
 					jishu += 100;
 					txtjs.text = "+" + 100.ToString();
 					txtjs.enabled = true;
@@ -1422,8 +1413,7 @@ public partial class Engin : MonoBehaviour {
 				} else if (pd == 10) {
 					b9.gameObject.SetActive(false);
 					b9.transform.rotation = Quaternion.AngleAxis(0, new Vector3(0, 0, 0));
-					var t = txt.gameObject.GetComponent<Text>();
-					t.text = ((jishu) + (200)).ToString();
+					txt.gameObject.GetComponent<Text>().text = (jishu + 200).ToString();
 					jishu += 200;
 					txtjs.text = "+" + 200.ToString();
 					txtjs.enabled = true;
@@ -1434,8 +1424,7 @@ public partial class Engin : MonoBehaviour {
 				} else if (pd == 11) {
 					b10.gameObject.SetActive(false);
 					b10.transform.rotation = Quaternion.AngleAxis(0, new Vector3(0, 0, 0));
-					var t = txt.gameObject.GetComponent<Text>();
-					t.text = ((jishu) + (400)).ToString();
+					txt.gameObject.GetComponent<Text>().text = (jishu + 400).ToString();
 					jishu += 400;
 					txtjs.text = "+" + 400.ToString();
 					txtjs.enabled = true;
@@ -1530,8 +1519,7 @@ public partial class Engin : MonoBehaviour {
 				} else if (pd == 100) {
 					a100.gameObject.SetActive(false);
 					a100.transform.rotation = Quaternion.AngleAxis(0, new Vector3(0, 0, 0));
-					var t = txt.gameObject.GetComponent<Text>();
-					t.text = ((jishu) + (500)).ToString();
+					txt.gameObject.GetComponent<Text>().text = (jishu + 500).ToString();
 					jishu += 500;
 					txtjs.text = "+" + 500.ToString();
 					txtjs.enabled = true;
@@ -1542,8 +1530,7 @@ public partial class Engin : MonoBehaviour {
 				} else if (pd == 101) {
 					a101.gameObject.SetActive(false);
 					a101.transform.rotation = Quaternion.AngleAxis(0, new Vector3(0, 0, 0));
-					var t = txt.gameObject.GetComponent<Text>();
-					t.text = ((jishu) + (500)).ToString();
+					txt.gameObject.GetComponent<Text>().text = (jishu + 500).ToString();
 					jishu += 500;
 					txtjs.text = "+" + 500.ToString();
 					txtjs.enabled = true;
@@ -1554,8 +1541,7 @@ public partial class Engin : MonoBehaviour {
 				} else if (pd == 102) {
 					a102.gameObject.SetActive(false);
 					a102.transform.rotation = Quaternion.AngleAxis(0, new Vector3(0, 0, 0));
-					var t = txt.gameObject.GetComponent<Text>();
-					t.text = ((jishu) + (500)).ToString();
+					txt.gameObject.GetComponent<Text>().text = (jishu + 500).ToString();
 					jishu += 500;
 					txtjs.text = "+" + 500.ToString();
 					txtjs.enabled = true;
@@ -1566,8 +1552,7 @@ public partial class Engin : MonoBehaviour {
 				} else if (pd == 103) {
 					a103.gameObject.SetActive(false);
 					a103.transform.rotation = Quaternion.AngleAxis(0, new Vector3(0, 0, 0));
-					var t = txt.gameObject.GetComponent<Text>();
-					t.text = ((jishu) + (500)).ToString();
+					txt.gameObject.GetComponent<Text>().text = (jishu + 500).ToString();
 					jishu += 500;
 					txtjs.text = "+" + 500.ToString();
 					txtjs.enabled = true;
@@ -1578,8 +1563,7 @@ public partial class Engin : MonoBehaviour {
 				} else if (pd == 104) {
 					a104.gameObject.SetActive(false);
 					a104.transform.rotation = Quaternion.AngleAxis(0, new Vector3(0, 0, 0));
-					var t = txt.gameObject.GetComponent<Text>();
-					t.text = ((jishu) + (500)).ToString();
+					txt.gameObject.GetComponent<Text>().text = (jishu + 500).ToString();
 					jishu += 500;
 					txtjs.text = "+" + 500.ToString();
 					txtjs.enabled = true;
@@ -1590,8 +1574,7 @@ public partial class Engin : MonoBehaviour {
 				} else if (pd == 105) {
 					a105.gameObject.SetActive(false);
 					a105.transform.rotation = Quaternion.AngleAxis(0, new Vector3(0, 0, 0));
-					var t = txt.gameObject.GetComponent<Text>();
-					t.text = ((jishu) + (500)).ToString();
+					txt.gameObject.GetComponent<Text>().text = (jishu + 500).ToString();
 					jishu += 500;
 					txtjs.text = "+" + 500.ToString();
 					txtjs.enabled = true;
@@ -1602,8 +1585,7 @@ public partial class Engin : MonoBehaviour {
 				} else if (pd == 106) {
 					a106.gameObject.SetActive(false);
 					a106.transform.rotation = Quaternion.AngleAxis(0, new Vector3(0, 0, 0));
-					var t = txt.gameObject.GetComponent<Text>();
-					t.text = ((jishu) + (500)).ToString();
+					txt.gameObject.GetComponent<Text>().text = (jishu + 500).ToString();
 					jishu += 500;
 					txtjs.text = "+" + 500.ToString();
 					txtjs.enabled = true;
@@ -1614,8 +1596,7 @@ public partial class Engin : MonoBehaviour {
 				} else if (pd == 107) {
 					a107.gameObject.SetActive(false);
 					a107.transform.rotation = Quaternion.AngleAxis(0, new Vector3(0, 0, 0));
-					var t = txt.gameObject.GetComponent<Text>();
-					t.text = ((jishu) + (500)).ToString();
+					txt.gameObject.GetComponent<Text>().text = (jishu + 500).ToString();
 					jishu += 500;
 					txtjs.text = "+" + 500.ToString();
 					txtjs.enabled = true;
@@ -1626,8 +1607,7 @@ public partial class Engin : MonoBehaviour {
 				} else if (pd == 108) {
 					a108.gameObject.SetActive(false);
 					a108.transform.rotation = Quaternion.AngleAxis(0, new Vector3(0, 0, 0));
-					var t = txt.gameObject.GetComponent<Text>();
-					t.text = ((jishu) + (500)).ToString();
+					txt.gameObject.GetComponent<Text>().text = (jishu + 500).ToString();
 					jishu += 500;
 					txtjs.text = "+" + 500.ToString();
 					txtjs.enabled = true;
@@ -1638,8 +1618,7 @@ public partial class Engin : MonoBehaviour {
 				} else if (pd == 109) {
 					a109.gameObject.SetActive(false);
 					a109.transform.rotation = Quaternion.AngleAxis(0, new Vector3(0, 0, 0));
-					var t = txt.gameObject.GetComponent<Text>();
-					t.text = ((jishu) + (500)).ToString();
+					txt.gameObject.GetComponent<Text>().text = (jishu + 500).ToString();
 					jishu += 500;
 					txtjs.text = "+" + 500.ToString();
 					txtjs.enabled = true;
@@ -1650,8 +1629,7 @@ public partial class Engin : MonoBehaviour {
 				} else if (pd == 110) {
 					a110.gameObject.SetActive(false);
 					a110.transform.rotation = Quaternion.AngleAxis(0, new Vector3(0, 0, 0));
-					var t = txt.gameObject.GetComponent<Text>();
-					t.text = ((jishu) + (500)).ToString();
+					txt.gameObject.GetComponent<Text>().text = (jishu + 500).ToString();
 					jishu += 500;
 					txtjs.text = "+" + 500.ToString();
 					txtjs.enabled = true;
@@ -1662,8 +1640,7 @@ public partial class Engin : MonoBehaviour {
 				} else if (pd == 111) {
 					a111.gameObject.SetActive(false);
 					a111.transform.rotation = Quaternion.AngleAxis(0, new Vector3(0, 0, 0));
-					var t = txt.gameObject.GetComponent<Text>();
-					t.text = ((jishu) + (500)).ToString();
+					txt.gameObject.GetComponent<Text>().text = (jishu + 500).ToString();
 					jishu += 500;
 					txtjs.text = "+" + 500.ToString();
 					txtjs.enabled = true;
@@ -1674,8 +1651,7 @@ public partial class Engin : MonoBehaviour {
 				} else if (pd == 112) {
 					a112.gameObject.SetActive(false);
 					a112.transform.rotation = Quaternion.AngleAxis(0, new Vector3(0, 0, 0));
-					var t = txt.gameObject.GetComponent<Text>();
-					t.text = ((jishu) + (500)).ToString();
+					txt.gameObject.GetComponent<Text>().text = (jishu + 500).ToString();
 					jishu += 500;
 					txtjs.text = "+" + 500.ToString();
 					txtjs.enabled = true;
@@ -1686,8 +1662,7 @@ public partial class Engin : MonoBehaviour {
 				} else if (pd == 113) {
 					a113.gameObject.SetActive(false);
 					a113.transform.rotation = Quaternion.AngleAxis(0, new Vector3(0, 0, 0));
-					var t = txt.gameObject.GetComponent<Text>();
-					t.text = ((jishu) + (500)).ToString();
+					txt.gameObject.GetComponent<Text>().text = (jishu + 500).ToString();
 					jishu += 500;
 					txtjs.text = "+" + 500.ToString();
 					txtjs.enabled = true;
@@ -1698,8 +1673,7 @@ public partial class Engin : MonoBehaviour {
 				} else if (pd == 114) {
 					a114.gameObject.SetActive(false);
 					a114.transform.rotation = Quaternion.AngleAxis(0, new Vector3(0, 0, 0));
-					var t = txt.gameObject.GetComponent<Text>();
-					t.text = ((jishu) + (500)).ToString();
+					txt.gameObject.GetComponent<Text>().text = (jishu + 500).ToString();
 					jishu += 500;
 					txtjs.text = "+" + 500.ToString();
 					txtjs.enabled = true;
@@ -1710,8 +1684,7 @@ public partial class Engin : MonoBehaviour {
 				} else if (pd == 115) {
 					a115.gameObject.SetActive(false);
 					a115.transform.rotation = Quaternion.AngleAxis(0, new Vector3(0, 0, 0));
-					var t = txt.gameObject.GetComponent<Text>();
-					t.text = ((jishu) + (500)).ToString();
+					txt.gameObject.GetComponent<Text>().text = (jishu + 500).ToString();
 					jishu += 500;
 					txtjs.text = "+" + 500.ToString();
 					txtjs.enabled = true;
@@ -1722,8 +1695,7 @@ public partial class Engin : MonoBehaviour {
 				} else if (pd == 116) {
 					a116.gameObject.SetActive(false);
 					a116.transform.rotation = Quaternion.AngleAxis(0, new Vector3(0, 0, 0));
-					var t = txt.gameObject.GetComponent<Text>();
-					t.text = ((jishu) + (500)).ToString();
+					txt.gameObject.GetComponent<Text>().text = (jishu + 500).ToString();
 					jishu += 500;
 					txtjs.text = "+" + 500.ToString();
 					txtjs.enabled = true;
@@ -1734,8 +1706,7 @@ public partial class Engin : MonoBehaviour {
 				} else if (pd == 117) {
 					a117.gameObject.SetActive(false);
 					a117.transform.rotation = Quaternion.AngleAxis(0, new Vector3(0, 0, 0));
-					var t = txt.gameObject.GetComponent<Text>();
-					t.text = ((jishu) + (500)).ToString();
+					txt.gameObject.GetComponent<Text>().text = (jishu + 500).ToString();
 					jishu += 500;
 					txtjs.text = "+" + 500.ToString();
 					txtjs.enabled = true;
@@ -1746,8 +1717,7 @@ public partial class Engin : MonoBehaviour {
 				} else if (pd == 118) {
 					a118.gameObject.SetActive(false);
 					a118.transform.rotation = Quaternion.AngleAxis(0, new Vector3(0, 0, 0));
-					var t = txt.gameObject.GetComponent<Text>();
-					t.text = ((jishu) + (500)).ToString();
+					txt.gameObject.GetComponent<Text>().text = (jishu + 500).ToString();
 					jishu += 500;
 					txtjs.text = "+" + 500.ToString();
 					txtjs.enabled = true;
@@ -1758,8 +1728,7 @@ public partial class Engin : MonoBehaviour {
 				} else if (pd == 119) {
 					a119.gameObject.SetActive(false);
 					a119.transform.rotation = Quaternion.AngleAxis(0, new Vector3(0, 0, 0));
-					var t = txt.gameObject.GetComponent<Text>();
-					t.text = ((jishu) + (500)).ToString();
+					txt.gameObject.GetComponent<Text>().text = (jishu + 500).ToString();
 					jishu += 500;
 					txtjs.text = "+" + 500.ToString();
 					txtjs.enabled = true;
@@ -1770,8 +1739,7 @@ public partial class Engin : MonoBehaviour {
 				} else if (pd == 120) {
 					a120.gameObject.SetActive(false);
 					a120.transform.rotation = Quaternion.AngleAxis(0, new Vector3(0, 0, 0));
-					var t = txt.gameObject.GetComponent<Text>();
-					t.text = ((jishu) + (500)).ToString();
+					txt.gameObject.GetComponent<Text>().text = (jishu + 500).ToString();
 					jishu += 500;
 					txtjs.text = "+" + 500.ToString();
 					txtjs.enabled = true;

@@ -1864,8 +1864,7 @@ public class Engin2 : MonoBehaviour {
                     b0.transform.rotation = Quaternion.AngleAxis(0, new Vector3(0, 0, 0));
                     // The label shows the new total before the field is updated. Example: with
                     // jishu 800, catching b0 shows 1600 and then stores 1600.
-                    var t = txt.gameObject.GetComponent<Text>();
-                    t.text = ((jishu) + (800)).ToString();
+                    txt.gameObject.GetComponent<Text>().text = (jishu + 800).ToString();
                     jishu += 800;
                     b0xspd = 1;
                     xsjs += 1;
@@ -1873,8 +1872,7 @@ public class Engin2 : MonoBehaviour {
                 } else if (pd == 2) {
                     b1.gameObject.SetActive(false);
                     b1.transform.rotation = Quaternion.AngleAxis(0, new Vector3(0, 0, 0));
-                    var t = txt.gameObject.GetComponent<Text>();
-                    t.text = ((jishu) + (280)).ToString();
+                    txt.gameObject.GetComponent<Text>().text = (jishu + 280).ToString();
                     jishu += 280;
                     b1xspd = 1;
                     xsjs += 1;
@@ -1886,8 +1884,7 @@ public class Engin2 : MonoBehaviour {
                 } else if (pd == 3) {
                     b2.gameObject.SetActive(false);
                     b2.transform.rotation = Quaternion.AngleAxis(0, new Vector3(0, 0, 0));
-                    var t = txt.gameObject.GetComponent<Text>();
-                    t.text = ((jishu) + (260)).ToString();
+                    txt.gameObject.GetComponent<Text>().text = (jishu + 260).ToString();
                     jishu += 260;
                     b2xspd = 1;
                     xsjs += 1;
@@ -1897,8 +1894,7 @@ public class Engin2 : MonoBehaviour {
                 } else if (pd == 4) {
                     b3.gameObject.SetActive(false);
                     b3.transform.rotation = Quaternion.AngleAxis(0, new Vector3(0, 0, 0));
-                    var t = txt.gameObject.GetComponent<Text>();
-                    t.text = ((jishu) + (240)).ToString();
+                    txt.gameObject.GetComponent<Text>().text = (jishu + 240).ToString();
                     jishu += 240;
                     b3xspd = 1;
                     xsjs += 1;
@@ -1908,8 +1904,7 @@ public class Engin2 : MonoBehaviour {
                 } else if (pd == 5) {
                     b4.gameObject.SetActive(false);
                     b4.transform.rotation = Quaternion.AngleAxis(0, new Vector3(0, 0, 0));
-                    var t = txt.gameObject.GetComponent<Text>();
-                    t.text = ((jishu) + (220)).ToString();
+                    txt.gameObject.GetComponent<Text>().text = (jishu + 220).ToString();
                     jishu += 220;
                     b4xspd = 1;
                     xsjs += 1;
@@ -1919,8 +1914,7 @@ public class Engin2 : MonoBehaviour {
                 } else if (pd == 6) {
                     b5.gameObject.SetActive(false);
                     b5.transform.rotation = Quaternion.AngleAxis(0, new Vector3(0, 0, 0));
-                    var t = txt.gameObject.GetComponent<Text>();
-                    t.text = ((jishu) + (150)).ToString();
+                    txt.gameObject.GetComponent<Text>().text = (jishu + 150).ToString();
                     jishu += 150;
                     b5xspd = 1;
                     xsjs += 1;
@@ -1928,8 +1922,7 @@ public class Engin2 : MonoBehaviour {
                 } else if (pd == 7) {
                     b6.gameObject.SetActive(false);
                     b6.transform.rotation = Quaternion.AngleAxis(0, new Vector3(0, 0, 0));
-                    var t = txt.gameObject.GetComponent<Text>();
-                    t.text = ((jishu) + (600)).ToString();
+                    txt.gameObject.GetComponent<Text>().text = (jishu + 600).ToString();
                     jishu += 600;
                     b6xspd = 1;
                     xsjs += 1;
@@ -1937,8 +1930,7 @@ public class Engin2 : MonoBehaviour {
                 } else if (pd == 8) {
                     b7.gameObject.SetActive(false);
                     b7.transform.rotation = Quaternion.AngleAxis(0, new Vector3(0, 0, 0));
-                    var t = txt.gameObject.GetComponent<Text>();
-                    t.text = ((jishu) + (1000)).ToString();
+                    txt.gameObject.GetComponent<Text>().text = (jishu + 1000).ToString();
                     jishu += 1000;
                     b7xspd = 1;
                     xsjs += 1;
@@ -1946,8 +1938,7 @@ public class Engin2 : MonoBehaviour {
                 } else if (pd == 9) {
                     b8.gameObject.SetActive(false);
                     b8.transform.rotation = Quaternion.AngleAxis(0, new Vector3(0, 0, 0));
-                    var t = txt.gameObject.GetComponent<Text>();
-                    t.text = ((jishu) + (100)).ToString();
+                    txt.gameObject.GetComponent<Text>().text = (jishu + 100).ToString();
                     jishu += 100;
                     b8xspd = 1;
                     xsjs += 1;
@@ -1955,8 +1946,7 @@ public class Engin2 : MonoBehaviour {
                 } else if (pd == 10) {
                     b9.gameObject.SetActive(false);
                     b9.transform.rotation = Quaternion.AngleAxis(0, new Vector3(0, 0, 0));
-                    var t = txt.gameObject.GetComponent<Text>();
-                    t.text = ((jishu) + (200)).ToString();
+                    txt.gameObject.GetComponent<Text>().text = (jishu + 200).ToString();
                     jishu += 200;
                     b9xspd = 1;
                     xsjs += 1;
@@ -1964,8 +1954,7 @@ public class Engin2 : MonoBehaviour {
                 } else if (pd == 11) {
                     b10.gameObject.SetActive(false);
                     b10.transform.rotation = Quaternion.AngleAxis(0, new Vector3(0, 0, 0));
-                    var t = txt.gameObject.GetComponent<Text>();
-                    t.text = ((jishu) + (400)).ToString();
+                    txt.gameObject.GetComponent<Text>().text = (jishu + 400).ToString();
                     jishu += 400;
                     b10xspd = 1;
                     xsjs += 1;

@@ -1956,8 +1956,7 @@ public class Engin3 : MonoBehaviour {
 				b0.transform.rotation = Quaternion.AngleAxis(0, new Vector3(0, 0, 0));
 				// Item values: b0 800, b1 280, b2 260, b3 240, b4 220, b5 150, b6 600, b7 1000, b8
 				// 100, b9 200, b10 400. b11–b17 and the four named items add no score.
-				Text text = txt.gameObject.GetComponent<Text>();
-				text.text = (jishu + 800).ToString();
+				txt.gameObject.GetComponent<Text>().text = (jishu + 800).ToString();
 				jishu += 800;
 				b0xspd = 1;
 				xsjs += 1;
@@ -1965,8 +1964,7 @@ public class Engin3 : MonoBehaviour {
 			} else if (pd == 2) {
 				b1.gameObject.SetActive(false);
 				b1.transform.rotation = Quaternion.AngleAxis(0, new Vector3(0, 0, 0));
-				Text text = txt.gameObject.GetComponent<Text>();
-				text.text = (jishu + 280).ToString();
+				txt.gameObject.GetComponent<Text>().text = (jishu + 280).ToString();
 				jishu += 280;
 				b1xspd = 1;
 				xsjs += 1;
@@ -1978,8 +1976,7 @@ public class Engin3 : MonoBehaviour {
 			} else if (pd == 3) {
 				b2.gameObject.SetActive(false);
 				b2.transform.rotation = Quaternion.AngleAxis(0, new Vector3(0, 0, 0));
-				Text text = txt.gameObject.GetComponent<Text>();
-				text.text = (jishu + 260).ToString();
+				txt.gameObject.GetComponent<Text>().text = (jishu + 260).ToString();
 				jishu += 260;
 				b2xspd = 1;
 				xsjs += 1;
@@ -1989,8 +1986,7 @@ public class Engin3 : MonoBehaviour {
 			} else if (pd == 4) {
 				b3.gameObject.SetActive(false);
 				b3.transform.rotation = Quaternion.AngleAxis(0, new Vector3(0, 0, 0));
-				Text text = txt.gameObject.GetComponent<Text>();
-				text.text = (jishu + 240).ToString();
+				txt.gameObject.GetComponent<Text>().text = (jishu + 240).ToString();
 				jishu += 240;
 				b3xspd = 1;
 				xsjs += 1;
@@ -2000,8 +1996,7 @@ public class Engin3 : MonoBehaviour {
 			} else if (pd == 5) {
 				b4.gameObject.SetActive(false);
 				b4.transform.rotation = Quaternion.AngleAxis(0, new Vector3(0, 0, 0));
-				Text text = txt.gameObject.GetComponent<Text>();
-				text.text = (jishu + 220).ToString();
+				txt.gameObject.GetComponent<Text>().text = (jishu + 220).ToString();
 				jishu += 220;
 				b4xspd = 1;
 				xsjs += 1;
@@ -2011,8 +2006,7 @@ public class Engin3 : MonoBehaviour {
 			} else if (pd == 6) {
 				b5.gameObject.SetActive(false);
 				b5.transform.rotation = Quaternion.AngleAxis(0, new Vector3(0, 0, 0));
-				Text text = txt.gameObject.GetComponent<Text>();
-				text.text = (jishu + 150).ToString();
+				txt.gameObject.GetComponent<Text>().text = (jishu + 150).ToString();
 				jishu += 150;
 				b5xspd = 1;
 				xsjs += 1;
@@ -2020,8 +2014,7 @@ public class Engin3 : MonoBehaviour {
 			} else if (pd == 7) {
 				b6.gameObject.SetActive(false);
 				b6.transform.rotation = Quaternion.AngleAxis(0, new Vector3(0, 0, 0));
-				Text text = txt.gameObject.GetComponent<Text>();
-				text.text = (jishu + 600).ToString();
+				txt.gameObject.GetComponent<Text>().text = (jishu + 600).ToString();
 				jishu += 600;
 				b6xspd = 1;
 				xsjs += 1;
@@ -2029,8 +2022,7 @@ public class Engin3 : MonoBehaviour {
 			} else if (pd == 8) {
 				b7.gameObject.SetActive(false);
 				b7.transform.rotation = Quaternion.AngleAxis(0, new Vector3(0, 0, 0));
-				Text text = txt.gameObject.GetComponent<Text>();
-				text.text = (jishu + 1000).ToString();
+				txt.gameObject.GetComponent<Text>().text = (jishu + 1000).ToString();
 				jishu += 1000;
 				b7xspd = 1;
 				xsjs += 1;
@@ -2038,8 +2030,7 @@ public class Engin3 : MonoBehaviour {
 			} else if (pd == 9) {
 				b8.gameObject.SetActive(false);
 				b8.transform.rotation = Quaternion.AngleAxis(0, new Vector3(0, 0, 0));
-				Text text = txt.gameObject.GetComponent<Text>();
-				text.text = (jishu + 100).ToString();
+				txt.gameObject.GetComponent<Text>().text = (jishu + 100).ToString();
 				jishu += 100;
 				b8xspd = 1;
 				xsjs += 1;
@@ -2047,8 +2038,7 @@ public class Engin3 : MonoBehaviour {
 			} else if (pd == 10) {
 				b9.gameObject.SetActive(false);
 				b9.transform.rotation = Quaternion.AngleAxis(0, new Vector3(0, 0, 0));
-				Text text = txt.gameObject.GetComponent<Text>();
-				text.text = (jishu + 200).ToString();
+				txt.gameObject.GetComponent<Text>().text = (jishu + 200).ToString();
 				jishu += 200;
 				b9xspd = 1;
 				xsjs += 1;
@@ -2056,8 +2046,7 @@ public class Engin3 : MonoBehaviour {
 			} else if (pd == 11) {
 				b10.gameObject.SetActive(false);
 				b10.transform.rotation = Quaternion.AngleAxis(0, new Vector3(0, 0, 0));
-				Text text = txt.gameObject.GetComponent<Text>();
-				text.text = (jishu + 400).ToString();
+				txt.gameObject.GetComponent<Text>().text = (jishu + 400).ToString();
 				jishu += 400;
 				b10xspd = 1;
 				xsjs += 1;

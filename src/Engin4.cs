@@ -2306,12 +2306,10 @@ public class Engin4 : MonoBehaviour
             {
                 b0.gameObject.SetActive(false);
                 b0.transform.rotation = Quaternion.AngleAxis(0, new Vector3(0, 0, 0));
-                Text txt1 = txt.gameObject.GetComponent<Text>();
                 // The displayed total is jishu plus this item's value, computed before jishu
                 // itself is updated, so both always match. For example, with jishu = 1000,
                 // catching item "0" shows 1800 and jishu becomes 1800.
-                int HUZ = jishu + 800;
-                txt1.text = HUZ.ToString();
+                txt.gameObject.GetComponent<Text>().text = (jishu + 800).ToString();
                 jishu = jishu + 800;
                 b0xspd = 1;
                 xsjs = xsjs + 1;
@@ -2321,9 +2319,7 @@ public class Engin4 : MonoBehaviour
             {
                 b1.gameObject.SetActive(false);
                 b1.transform.rotation = Quaternion.AngleAxis(0, new Vector3(0, 0, 0));
-                Text txt1 = txt.gameObject.GetComponent<Text>();
-                int HUZ = jishu + 280;
-                txt1.text = HUZ.ToString();
+                txt.gameObject.GetComponent<Text>().text = (jishu + 280).ToString();
                 jishu = jishu + 280;
                 b1xspd = 1;
                 xsjs = xsjs + 1;
@@ -2337,9 +2333,7 @@ public class Engin4 : MonoBehaviour
             {
                 b2.gameObject.SetActive(false);
                 b2.transform.rotation = Quaternion.AngleAxis(0, new Vector3(0, 0, 0));
-                Text txt1 = txt.gameObject.GetComponent<Text>();
-                int HUZ = jishu + 260;
-                txt1.text = HUZ.ToString();
+                txt.gameObject.GetComponent<Text>().text = (jishu + 260).ToString();
                 jishu = jishu + 260;
                 b2xspd = 1;
                 xsjs = xsjs + 1;
@@ -2351,9 +2345,7 @@ public class Engin4 : MonoBehaviour
             {
                 b3.gameObject.SetActive(false);
                 b3.transform.rotation = Quaternion.AngleAxis(0, new Vector3(0, 0, 0));
-                Text txt1 = txt.gameObject.GetComponent<Text>();
-                int HUZ = jishu + 240;
-                txt1.text = HUZ.ToString();
+                txt.gameObject.GetComponent<Text>().text = (jishu + 240).ToString();
                 jishu = jishu + 240;
                 b3xspd = 1;
                 xsjs = xsjs + 1;
@@ -2365,9 +2357,7 @@ public class Engin4 : MonoBehaviour
             {
                 b4.gameObject.SetActive(false);
                 b4.transform.rotation = Quaternion.AngleAxis(0, new Vector3(0, 0, 0));
-                Text txt1 = txt.gameObject.GetComponent<Text>();
-                int HUZ = jishu + 220;
-                txt1.text = HUZ.ToString();
+                txt.gameObject.GetComponent<Text>().text = (jishu + 220).ToString();
                 jishu = jishu + 220;
                 b4xspd = 1;
                 xsjs = xsjs + 1;
@@ -2379,9 +2369,7 @@ public class Engin4 : MonoBehaviour
             {
                 b5.gameObject.SetActive(false);
                 b5.transform.rotation = Quaternion.AngleAxis(0, new Vector3(0, 0, 0));
-                Text txt1 = txt.gameObject.GetComponent<Text>();
-                int HUZ = jishu + 150;
-                txt1.text = HUZ.ToString();
+                txt.gameObject.GetComponent<Text>().text = (jishu + 150).ToString();
                 jishu = jishu + 150;
                 b5xspd = 1;
                 xsjs = xsjs + 1;
@@ -2391,9 +2379,7 @@ public class Engin4 : MonoBehaviour
             {
                 b6.gameObject.SetActive(false);
                 b6.transform.rotation = Quaternion.AngleAxis(0, new Vector3(0, 0, 0));
-                Text txt1 = txt.gameObject.GetComponent<Text>();
-                int HUZ = jishu + 600;
-                txt1.text = HUZ.ToString();
+                txt.gameObject.GetComponent<Text>().text = (jishu + 600).ToString();
                 jishu = jishu + 600;
                 b6xspd = 1;
                 xsjs = xsjs + 1;
@@ -2403,9 +2389,7 @@ public class Engin4 : MonoBehaviour
             {
                 b7.gameObject.SetActive(false);
                 b7.transform.rotation = Quaternion.AngleAxis(0, new Vector3(0, 0, 0));
-                Text txt1 = txt.gameObject.GetComponent<Text>();
-                int HUZ = jishu + 1000;
-                txt1.text = HUZ.ToString();
+                txt.gameObject.GetComponent<Text>().text = (jishu + 1000).ToString();
                 jishu = jishu + 1000;
                 b7xspd = 1;
                 xsjs = xsjs + 1;
@@ -2415,9 +2399,7 @@ public class Engin4 : MonoBehaviour
             {
                 b8.gameObject.SetActive(false);
                 b8.transform.rotation = Quaternion.AngleAxis(0, new Vector3(0, 0, 0));
-                Text txt1 = txt.gameObject.GetComponent<Text>();
-                int HUZ = jishu + 100;
-                txt1.text = HUZ.ToString();
+                txt.gameObject.GetComponent<Text>().text = (jishu + 100).ToString();
                 jishu = jishu + 100;
                 b8xspd = 1;
                 xsjs = xsjs + 1;
@@ -2427,9 +2409,7 @@ public class Engin4 : MonoBehaviour
             {
                 b9.gameObject.SetActive(false);
                 b9.transform.rotation = Quaternion.AngleAxis(0, new Vector3(0, 0, 0));
-                Text txt1 = txt.gameObject.GetComponent<Text>();
-                int HUZ = jishu + 200;
-                txt1.text = HUZ.ToString();
+                txt.gameObject.GetComponent<Text>().text = (jishu + 200).ToString();
                 jishu = jishu + 200;
                 b9xspd = 1;
                 xsjs = xsjs + 1;
@@ -2439,9 +2419,7 @@ public class Engin4 : MonoBehaviour
             {
                 b10.gameObject.SetActive(false);
                 b10.transform.rotation = Quaternion.AngleAxis(0, new Vector3(0, 0, 0));
-                Text txt1 = txt.gameObject.GetComponent<Text>();
-                int HUZ = jishu + 400;
-                txt1.text = HUZ.ToString();
+                txt.gameObject.GetComponent<Text>().text = (jishu + 400).ToString();
                 jishu = jishu + 400;
                 b10xspd = 1;
                 xsjs = xsjs + 1;
