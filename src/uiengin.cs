@@ -596,15 +596,13 @@ public class uiengin : MonoBehaviour {
     // The swing reverses by Euler z: below 190 it turns positive, above 350 it turns negative.
     // Unity reports eulerAngles in 0..360, so the hook oscillates through the wrap at 0/360 rather
     // than around 180; with rspeed 100 and a 0.02 s frame it moves 2 degrees per frame.
-    Vector3 z1 = fab.transform.eulerAngles;
-    if(z1.z < 190) {
+    if(fab.transform.eulerAngles.z < 190) {
     zheng = 1;
     fan = 0;
     }
     // Both checks run every frame; between 190 and 350 neither fires, so zheng and fan keep the
     // last direction. If the angle starts in that band with both still 0, the hook does not move.
-    Vector3 z2 = fab.transform.eulerAngles;
-    if(z2.z > 350) {
+    if(fab.transform.eulerAngles.z > 350) {
     zheng = 0;
     fan = 1;
     }
