@@ -588,7 +588,7 @@ public partial class Engin : MonoBehaviour {
 			xiezi.transform.Translate(new Vector3(1, 0, 0) * -xzydsd * Time.deltaTime);
 		}
 
-		float fab1 = Vector3.Distance(fab.transform.position, transform.position);
+		float juli = Vector3.Distance(fab.transform.position, transform.position);
 		//刷新
 		if (xsjs >= 18) {
 			jdz = 0;
@@ -1208,7 +1208,7 @@ public partial class Engin : MonoBehaviour {
 		} else if (go == 2) {
 			transform.Translate(new Vector3(1, 0, 0) * -speed * Time.deltaTime);
 		}
-		if (transform.position.x > 6.5f || transform.position.x < -6.5f || transform.position.y < -4.5f || fab1 > 8f) {
+		if (transform.position.x > 6.5f || transform.position.x < -6.5f || transform.position.y < -4.5f || juli > 8f) {
 			go = 2;
 			speed = 6f;
 			bx.enabled = false;
@@ -1251,7 +1251,7 @@ public partial class Engin : MonoBehaviour {
 				clip_greenh.gameObject.SetActive(true);
 			}
 		} else {
-			if (fab1 < 0.6f && go == 2) {
+			if (juli < 0.6f && go == 2) {
 				js.enabled = true;
 				js1.enabled = false;
 				js1a.enabled = false;

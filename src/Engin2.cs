@@ -725,7 +725,7 @@ public class Engin2 : MonoBehaviour {
 
     /// <summary>
     /// Order matters within a frame. Power-up visuals come first, then rotation fixes, patrols,
-    /// respawn, fade, skin, swing, input, movement, and finally the line. Movement reads fab1,
+    /// respawn, fade, skin, swing, input, movement, and finally the line. Movement reads juli,
     /// which is measured before the claw moves this frame.
     /// </summary>
     private void Update() {
@@ -1332,7 +1332,7 @@ public class Engin2 : MonoBehaviour {
 
         // Distance from the pivot to the claw. It is used both for the 7-unit reach limit and for
         // the 0.6-unit "arrived home" test.
-        float fab1 = Vector3.Distance(fab.transform.position, transform.position);
+        float juli = Vector3.Distance(fab.transform.position, transform.position);
         // After 18 catches, trigger one respawn pass and restart the fade from alpha 0 for every
         // item flagged in the yssx fields.
         if (xsjs >= 18) {
@@ -1799,7 +1799,7 @@ public class Engin2 : MonoBehaviour {
         // Reach limits are x outside ±5, y below -4.5, or more than 7 units from the pivot. While
         // any of them holds, the claw is forced into return, so the catch and home logic in the
         // else branch waits until it is back inside.
-        if (transform.position.x > 5f || transform.position.x < -5f || transform.position.y < -4.5f || fab1 > 7f) {
+        if (transform.position.x > 5f || transform.position.x < -5f || transform.position.y < -4.5f || juli > 7f) {
             go = 2;
             speed = 6f;
             // Disables the collider so nothing new is grabbed on an empty return.
@@ -1845,7 +1845,7 @@ public class Engin2 : MonoBehaviour {
         } else {
             // Home is within 0.6 units of the pivot while returning. A return at 6 units/s moves
             // 0.1 units per frame at 60 fps, which is well inside that radius.
-            if (fab1 < 0.6f && go == 2) {
+            if (juli < 0.6f && go == 2) {
                 js.enabled = true;
                 js1.enabled = false;
                 js1a.enabled = false;
