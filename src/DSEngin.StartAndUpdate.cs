@@ -798,7 +798,8 @@ public partial class DSEngin : MonoBehaviour
     }
 
     /// <summary>
-    /// One frame of the colour-mode round, as Engin2's Update and alike line for line with Engin's.
+    /// One frame of the colour-mode round, line for line as Engin's but for the bomb animators and
+    /// the best score.
     /// </summary>
     void Update()
     {

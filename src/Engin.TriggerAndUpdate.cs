@@ -5,7 +5,7 @@ using UnityEngine.SceneManagement;
 public partial class Engin : MonoBehaviour {
 
     /// <summary>
-    /// The shown code checks no tag, so any 2D collider entering the trigger runs this handler.
+    /// No tag is checked, so any 2D collider entering the trigger runs this handler.
     /// </summary>
     void OnTriggerEnter2D(Collider2D other){
 		// This is set before any name check, so a collider whose name matches none below still
@@ -151,7 +151,7 @@ public partial class Engin : MonoBehaviour {
 	}
 
 	/// <summary>
-	/// One frame of the treasure-mode round, in the pattern of Engin2's Update.
+	/// One frame of the treasure-mode round.
 	/// </summary>
 	void Update () {
 		//钩子状态控制
